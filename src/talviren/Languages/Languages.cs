@@ -14,11 +14,10 @@ namespace Talviren.Localization{
         public static string culDefault { get{ return culEnglish; } }
 
         public static string GetSupportedCulture(string culture){
-            string cult = culture;
-            if(cult.Length > 2){
-                cult = cult.Remove(2);
+            if(culture.Length > 2){
+                culture = culture.Remove(2);
             }
-            switch(cult){
+            switch(culture){
                 case Languages.culFrench:
                     return Languages.culFrench;
                 case Languages.culGerman:
