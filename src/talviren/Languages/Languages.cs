@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Resources;
-
 namespace Talviren.Localization{
     public static class Languages{
         public const string culEnglish = "en";
